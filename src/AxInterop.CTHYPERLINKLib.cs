@@ -571,8 +571,7 @@ namespace AxCTHYPERLINKLib {
         }
         
         public virtual void MouseOn() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnMouseOn(parent, e);
+            parent.RaiseOnMouseOn(parent, new System.EventArgs());
         }
         
         /// <summary>
@@ -580,31 +579,26 @@ namespace AxCTHYPERLINKLib {
         /// converted.
         /// </summary>
         public virtual void MouseUp(short button, short shift, int x, int y) {
-            _DCtHyperLinkEvents_MouseUpEvent e = new _DCtHyperLinkEvents_MouseUpEvent(button, shift, x, y);
-            parent.RaiseOnMouseUpEvent(parent, e);
+            parent.RaiseOnMouseUpEvent(parent, new _DCtHyperLinkEvents_MouseUpEvent(button, shift, x, y));
         }
         
         public virtual void MouseMove(short button, short shift, int x, int y) {
-            _DCtHyperLinkEvents_MouseMoveEvent e = new _DCtHyperLinkEvents_MouseMoveEvent(button, shift, x, y);
-            parent.RaiseOnMouseMoveEvent(parent, e);
+            parent.RaiseOnMouseMoveEvent(parent, new _DCtHyperLinkEvents_MouseMoveEvent(button, shift, x, y));
         }
         
         public virtual void MouseDown(short button, short shift, int x, int y) {
-            _DCtHyperLinkEvents_MouseDownEvent e = new _DCtHyperLinkEvents_MouseDownEvent(button, shift, x, y);
-            parent.RaiseOnMouseDownEvent(parent, e);
+            parent.RaiseOnMouseDownEvent(parent, new _DCtHyperLinkEvents_MouseDownEvent(button, shift, x, y));
         }
         
         public virtual void DblClick() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnDblClick(parent, e);
+            parent.RaiseOnDblClick(parent, new System.EventArgs());
         }
         
         /// <summary>
         /// Maps the control's Click callback to the host's ClickEvent.
         /// </summary>
         public virtual void Click() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnClickEvent(parent, e);
+            parent.RaiseOnClickEvent(parent, new System.EventArgs());
         }
     }
     
